@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using System.Reflection;
 using SoldeZo;
 using SoldeZo.Models;
 using SoldeZo.ViewModels;
@@ -16,8 +17,7 @@ var csl = new CslPrdViewModel
            new() { Alm = "02", NomAlm = "Norte", UmPsn = "UND", CntExs = 36, IndAlmVta = Enums.IndAlmVta.Rsv }],
 };
 string Label<T>(string name) => TypeDescriptor.GetProperties(typeof(T))[name]!.Description;
-string EnumLabel(Enum value) => value.GetType().GetField(value.ToString())!
-    .GetCustomAttributes(typeof(DescriptionAttribute), false).Cast<DescriptionAttribute>().Single().Description;
+string EnumLabel(Enum value) => value.GetType().GetField(value.ToString())!.GetCustomAttribute<DescriptionAttribute>()!.Description;
 Console.WriteLine($"{Label<CslPrdViewModel>("DscPrd")}: {csl.DscPrd} ({Label<CslPrdViewModel>("AbvPrd")}: {csl.AbvPrd}), "
     + $"{Label<CslPrdViewModel>("StPrd")}: {EnumLabel(csl.StPrd)}");
 foreach (var um in csl.LstUm) Console.WriteLine($"  unidad {um.Um} {um.NomUm}{(um.EsBas ? " (base)" : "")}");
