@@ -17,7 +17,7 @@ public static class Comun
     {
         // A string already ending in '/' is returned unchanged, and an empty string becomes "/". A
         // null string throws on the EndsWith call.
-        return txt.EndsWith('/') ? txt : txt += "/";
+        return txt.EndsWith('/') ? txt : txt + "/";
 
     }
 }
