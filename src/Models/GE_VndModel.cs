@@ -6,7 +6,7 @@ public class GE_VndModel
 {
     public string?  Vnd { get; set; }
     public int CnsMdf { get; set; }
-    public string ?Email { get; set; }
+    public string? Email { get; set; }
     public DateTime FchStVnd { get; set; }
     public string? LCiaAut { get; set; }
     public string? NomVnd { get; set; }
